@@ -1153,6 +1153,7 @@ namespace Geo_Calculator
             this.tab4_z_coordinate.Name = "tab4_z_coordinate";
             this.tab4_z_coordinate.Size = new System.Drawing.Size(158, 23);
             this.tab4_z_coordinate.TabIndex = 12;
+            this.tab4_z_coordinate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tab4_z_coordinate_KeyPress);
             // 
             // tab4_z
             // 
@@ -1206,6 +1207,7 @@ namespace Geo_Calculator
             this.tab4_latitude.Name = "tab4_latitude";
             this.tab4_latitude.Size = new System.Drawing.Size(158, 23);
             this.tab4_latitude.TabIndex = 3;
+            this.tab4_latitude.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tab4_latitude_KeyPress);
             // 
             // tab4_longitude
             // 
@@ -1221,6 +1223,7 @@ namespace Geo_Calculator
             this.tab4_y_coordinate.Name = "tab4_y_coordinate";
             this.tab4_y_coordinate.Size = new System.Drawing.Size(158, 23);
             this.tab4_y_coordinate.TabIndex = 10;
+            this.tab4_y_coordinate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tab4_y_coordinate_KeyPress);
             // 
             // tab4_lat
             // 

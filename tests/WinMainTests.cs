@@ -235,6 +235,17 @@ namespace Geo_Calculator
         }
 
         [Fact]
+        public void Tab4_latitude_y_and_z_boxes_keep_out_letters()
+        {
+            WinMain main = new WinMain();
+            foreach (string box in new[] { "tab4_latitude", "tab4_y_coordinate", "tab4_z_coordinate" })
+            {
+                Assert.True(Key(main, box, 'a'), box);
+                Assert.False(Key(main, box, '7'), box);
+            }
+        }
+
+        [Fact]
         public void Files_chosen_on_tabs_1_to_3_are_adjusted_and_reset_clears_typed_input()
         {
             WinMain main = Typed("tab1_start", "1", "tab2_angle", "1", "tab3_diffh", "1");
