@@ -1062,10 +1062,9 @@ namespace Geo_Calculator
                 // 大地纬度
                 Bn = Math.Atan2(z + cg.N(L) * cg.get_e2() * Math.Sin(L), Math.Sqrt(x * x + y * y));
 
-                // The loop ends once this pass and the previous one agree to five decimal places
-                // of a radian, about 1e-5 rad or roughly 2 arc-seconds. The printed lat is
-                // therefore only good to that level, even though it is shown with finer seconds.
-                if (L.ToString("0.00000") == Bn.ToString("0.00000"))
+                // The loop ends once this pass and the previous one agree to ten decimal places
+                // of a radian, far below the 0.1" of latitude and the 1 mm of height shown.
+                if (L.ToString("0.0000000000") == Bn.ToString("0.0000000000"))
                     break;
                 else
                     L = Bn;

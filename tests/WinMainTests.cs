@@ -179,6 +179,8 @@ namespace Geo_Calculator
             Assert.Equal("1100422.196", Box(main, "tab4_z_coordinate").Text);
             Click(main, "tab4_convert2");
             Assert.Equal("120:0:0.0", Box(main, "tab4_longitude").Text);
+            Assert.Equal("10:0:0.0", Box(main, "tab4_latitude").Text);
+            Assert.Equal("1000.000", Box(main, "tab4_height").Text);
         }
 
         [Fact]
