@@ -1319,7 +1319,7 @@ namespace Geo_Calculator
             // These are the latitude terms in tf and η. The sum is converted to degrees with
             // 57.29577951308232 degrees per radian.
             a2 = -tf * Y * Y / (2.0 * Mf * Nf);
-            a4 = Math.Pow(tf, 3) * Math.Pow(Y, 4) * (5 + 3 * tf * tf + etaf * etaf - 9 * etaf * etaf * tf * tf) / (24 * Mf * Nf * Nf * Nf);
+            a4 = tf * Math.Pow(Y, 4) * (5 + 3 * tf * tf + etaf * etaf - 9 * etaf * etaf * tf * tf) / (24 * Mf * Nf * Nf * Nf);
             sum = (Bf + a2 + a4) * 57.29577951308232;
 
             // 计算经度差L（根据用户选择的３度带或６度带推测出的分带号temp_zone来推算中央子午线）

@@ -192,6 +192,7 @@ namespace Geo_Calculator
             Assert.Equal("20792836.190", Box(main, "tab5_y_coordinate").Text);
             Click(main, "tab5_XY2BL");
             Assert.Equal(119.9, Degrees(Box(main, "tab5_longitude").Text), 6);
+            Assert.Equal("25:0:0.00", Box(main, "tab5_latitude").Text);
         }
 
         [Fact]
