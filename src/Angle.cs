@@ -95,7 +95,7 @@ namespace Geo_Calculator{
                 // Borrows one more whole minute than the text before the '.' shows, so seconds end
                 // non-negative. For example, -70 s gives "-1", so 2 minutes are borrowed and 50 s
                 // remain.
-                temp = (s/ 60).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
+                temp = (Math.Floor(s / 60) + 1).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                 m = a.minute - b.minute - Math.Abs(Convert.ToInt32(temp[0]))-1;
                 s += (Math.Abs(Convert.ToInt32(temp[0])) +1)* 60;
             }
@@ -103,7 +103,7 @@ namespace Geo_Calculator{
                 m = (a.minute - b.minute);
             if (m < 0)
             {
-                temp = (m/ 60).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
+                temp = (Math.Floor(m / 60) + 1).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                 d = a.degree - b.degree - Math.Abs(Convert.ToInt32(temp[0])) - 1;
                 m +=  (Math.Abs(Convert.ToInt32(temp[0])) + 1) * 60;
             }
@@ -111,9 +111,8 @@ namespace Geo_Calculator{
                 d = (a.degree - b.degree);
             if (d < 0)
             {
-                // For -30 degrees the quotient's text is "-0", which converts to 0, so 360 is
-                // added and the result is 330.
-                temp = (d / 360).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
+                // For -30 degrees the text is "0", so 360 is added and the result is 330.
+                temp = (Math.Floor(d / 360) + 1).ToString(System.Globalization.CultureInfo.InvariantCulture).Split('.');
                 d += (Math.Abs(Convert.ToInt32(temp[0]))+1) * 360;
             }
             return new Angle(d, m, s);

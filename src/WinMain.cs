@@ -1264,8 +1264,8 @@ namespace Geo_Calculator
 
             // 判断输入的y值是否是国家大地平面坐标格式
             // 直接转换成字符串判断位数是否为８位即可
-            int flech = Convert.ToInt32(Y);
-            if((flech.ToString().Length) != 8)
+            double flech = Math.Round(Y);
+            if((flech.ToString("0").Length) != 8)
             {
                 MessageBox.Show("Y坐标值不是国家大地平面坐标格式，请检查并重新输入Y坐标值！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;

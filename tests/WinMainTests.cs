@@ -294,6 +294,7 @@ namespace Geo_Calculator
         [InlineData("tab5_BL2XY", "经(纬)度值输入错误", "tab5_longitude", "119:54", "tab5_latitude", "25:0:0")]
         [InlineData("tab5_XY2BL", "X(Y)坐标值输入错误", "tab5_x_coordinate", "2769187.934", "tab5_y_coordinate", "2079..2836")]
         [InlineData("tab5_XY2BL", "不是国家大地平面坐标格式", "tab5_x_coordinate", "2769187.934", "tab5_y_coordinate", "792836.190")]
+        [InlineData("tab5_XY2BL", "不是国家大地平面坐标格式", "tab5_x_coordinate", "2769187.934", "tab5_y_coordinate", "20792836190")]
         [InlineData("tab5_XY2BL", "Y坐标值不是国家大地平面坐标，", "tab5_x_coordinate", "2769187.934", "tab5_y_coordinate", "20792836.190")]
         [InlineData("tab5_XY2BL", "Y坐标值不是国家大地平面坐标，", "tab5_x_coordinate", "2769187.934", "tab5_y_coordinate", "40792836.190", "tab5_six", "checked")]
         [InlineData("tab6_calculate1", "已知点(测角)数据为空", "tab6_a_coordinate", "100,100", "tab6_b_coordinate", "", "tab6_a_angle", "45:0:0", "tab6_b_angle", "45:0:0")]
@@ -324,6 +325,8 @@ namespace Geo_Calculator
             Assert.Equal("10:0:0.0", apply("op_Addition", new double[] { 350, 0, 0 }, new double[] { 20, 0, 0 }));
             Assert.Equal("9:58:50.0", apply("op_Subtraction", new double[] { 10, 0, 10 }, new double[] { 0, 0, 80 }));
             Assert.Equal("330:0:0.0", apply("op_Subtraction", new double[] { 30, 0, 0 }, new double[] { 60, 0, 0 }));
+            Assert.Equal("9:59:60.0", apply("op_Subtraction", new double[] { 10, 0, 0.002 }, new double[] { 0, 0, 0.005 }));
+            Assert.Equal("0:0:30.0", apply("op_Subtraction", new double[] { 0, 0, 0 }, new double[] { 359, 59, 30 }));
         }
     }
 }
