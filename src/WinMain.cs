@@ -228,6 +228,7 @@ namespace Geo_Calculator
             }
             catch
             {
+                sr.Close();
                 MessageBox.Show("文件数据格式有误，请检查并重新选择数据文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
@@ -656,9 +657,11 @@ namespace Geo_Calculator
                     dis.Add(Convert.ToDouble(data_angle[1]));
                     str = sr.ReadLine();
                 }
+                sr.Close();
             }
             catch
             {
+                sr.Close();
                 MessageBox.Show("文件数据格式有误，请检查并重新选择数据文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
@@ -917,6 +920,7 @@ namespace Geo_Calculator
             }
             catch
             {
+                sr.Close();
                 MessageBox.Show("文件数据格式有误，请检查并重新选择数据文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }

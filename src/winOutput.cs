@@ -60,11 +60,13 @@ namespace Geo_Calculator
         // 
         // richtext
         // 
+        this.richtext.BackColor = System.Drawing.SystemColors.Window;
         this.richtext.BorderStyle = System.Windows.Forms.BorderStyle.None;
         this.richtext.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         this.richtext.ForeColor = System.Drawing.SystemColors.Highlight;
         this.richtext.Location = new System.Drawing.Point(15, 12);
         this.richtext.Name = "richtext";
+        this.richtext.ReadOnly = true;
         this.richtext.Size = new System.Drawing.Size(464, 313);
         this.richtext.TabIndex = 0;
         this.richtext.TabStop = false;
