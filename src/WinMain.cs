@@ -51,7 +51,7 @@ namespace Geo_Calculator
 
             // 若在允许范围内，则计算各段的高差改正数
             // 改正数的精度到毫米
-            double[] len_correct = new double[(int)h.Count];
+            double[] len_correct = new double[h.Count];
             double sum_correct = 0;
             for (int i = 0; i < h.Count; ++i)
             {
@@ -763,7 +763,7 @@ namespace Geo_Calculator
             }
 
             // 若在允许范围内，则计算各段的高差改正数
-            double[] len_correct = new double[(int)h.Count];
+            double[] len_correct = new double[h.Count];
             double sum_correct = 0;
             for (int i = 0; i < h.Count; ++i)
             {
@@ -1204,7 +1204,7 @@ namespace Geo_Calculator
                 L0 = 3 * max_N;//中央子午线经度
             }
             // 经差 L - L0，转为弧度
-            L_degree = (L - L0) * 60 * 60 / 206264.80624709636;
+            L_degree = (L - L0) * 60 * 60 / Angle.Trans;
 
             double sin_B_radian, cos_B_radian, ratio;//tan(B)：正切值
             // sin(B)：正弦值
@@ -1320,11 +1320,11 @@ namespace Geo_Calculator
             // 计算曲率系数η
             etaf = cg.Q(Bf);
 
-            // These are the latitude terms in tf and η. The sum is converted to degrees with
-            // 57.29577951308232 degrees per radian.
+            // These are the latitude terms in tf and η. The sum is converted from radians
+            // to degrees.
             a2 = -tf * Y * Y / (2.0 * Mf * Nf);
             a4 = tf * Math.Pow(Y, 4) * (5 + 3 * tf * tf + etaf * etaf - 9 * etaf * etaf * tf * tf) / (24 * Mf * Nf * Nf * Nf);
-            sum = (Bf + a2 + a4) * 57.29577951308232;
+            sum = (Bf + a2 + a4) * Angle.Trans_D;
 
             // 计算经度差L（根据用户选择的３度带或６度带推测出的分带号temp_zone来推算中央子午线）
             a2 = Y / (Nf * cos_Bf);
@@ -1335,13 +1335,13 @@ namespace Geo_Calculator
             L = (a2 + a4 + a6);
             if (tab5_six.Checked == true)
             {
-                L0_degree = (6.0 * temp_zone - 3) * 60 * 60 / 206264.80624709636;//中央子午线弧度值
-                L = (L + L0_degree) * 57.29577951308232;
+                L0_degree = (6.0 * temp_zone - 3) * 60 * 60 / Angle.Trans;//中央子午线弧度值
+                L = (L + L0_degree) * Angle.Trans_D;
             }
             else
             {
-                L0_degree = (3.0 * temp_zone) * 60 * 60 / 206264.80624709636  ;//中央子午线弧度值
-                L = (L + L0_degree) * 57.29577951308232;
+                L0_degree = (3.0 * temp_zone) * 60 * 60 / Angle.Trans  ;//中央子午线弧度值
+                L = (L + L0_degree) * Angle.Trans_D;
             }
 
             //大地坐标系下的纬度：十进制度->度分秒
