@@ -31,8 +31,7 @@ namespace Geo_Calculator
 
             // Meridian arc length from the equator as a sine series in 2r, 4r and 6r; r must be in
             // radians, and r = 0 gives 0.
-            double Length = A0 * r + A1 * Math.Sin(2.0 * r) + A2 * Math.Sin(4.0 * r) + A3*Math.Sin(6.0 * r);
-            return Length;
+            return A0 * r + A1 * Math.Sin(2.0 * r) + A2 * Math.Sin(4.0 * r) + A3*Math.Sin(6.0 * r);
         }
 
 
@@ -45,8 +44,7 @@ namespace Geo_Calculator
         public double M(double r)
         {
             // Meridian radius of curvature; m0 equals a(1 - e2), so at r = 0 this returns m0.
-            double M1 = m0 / Math.Pow((1.0 - e2 * Math.Pow(Math.Sin(r), 2.0)), 1.5);
-            return M1;
+            return m0 / Math.Pow((1.0 - e2 * Math.Pow(Math.Sin(r), 2.0)), 1.5);
         }
 
         /// <summary>
@@ -58,8 +56,7 @@ namespace Geo_Calculator
         public double N(double r)
         {
             // Prime vertical radius; at r = 0 it equals a, and it grows toward the poles.
-            double N1 = a / (Math.Sqrt(1 - e2 * Math.Pow(Math.Sin(r), 2.0)));
-            return N1;
+            return a / (Math.Sqrt(1 - e2 * Math.Pow(Math.Sin(r), 2.0)));
         }
         /// <summary>
         /// 计算Y值坐标计算所需的中间函数Q值
@@ -70,8 +67,7 @@ namespace Geo_Calculator
         public double Q(double r)   //Y值坐标计算所需的中间函数Q;
         {
             // Square root of the second eccentricity squared times cos r, so Q is 0 at the poles.
-            double Q1 = Math.Sqrt(_e2) * Math.Cos(r);
-            return Q1;
+            return Math.Sqrt(_e2) * Math.Cos(r);
         }
 
         public double get_e2()
