@@ -1056,25 +1056,24 @@ namespace Geo_Calculator
             // 大地纬度迭代：Bn = atan((Z + N * e^2 * sinB) / sqrt(x^2 + y^2))，直至前后两次结果一致
 
             double L, B, Bn, H;
-            // In this method B holds the longitude from atan2(y, x). L holds the starting latitude
-            // guess, which ignores the eccentricity. The names are used as they stand: L and Bn
-            // are latitudes, B is the longitude.
-            B = Math.Atan2(y ,x);
-            L = Math.Atan2(z, Math.Sqrt(x * x + y * y));
+            // L is the longitude from atan2(y, x). B starts as a latitude guess that ignores the
+            // eccentricity, and Bn is the latitude of each pass.
+            L = Math.Atan2(y ,x);
+            B = Math.Atan2(z, Math.Sqrt(x * x + y * y));
             while (true)
             {
                 // 大地纬度
-                Bn = Math.Atan2(z + cg.N(L) * cg.get_e2() * Math.Sin(L), Math.Sqrt(x * x + y * y));
+                Bn = Math.Atan2(z + cg.N(B) * cg.get_e2() * Math.Sin(B), Math.Sqrt(x * x + y * y));
 
                 // The loop ends once this pass and the previous one agree to ten decimal places
                 // of a radian, far below the 0.1" of latitude and the 1 mm of height shown.
-                if (L.ToString("0.0000000000") == Bn.ToString("0.0000000000"))
+                if (B.ToString("0.0000000000") == Bn.ToString("0.0000000000"))
                     break;
                 else
-                    L = Bn;
+                    B = Bn;
             }
             Angle lon, lat;
-            lon = new Angle(B);
+            lon = new Angle(L);
             lat = new Angle(Bn);
             // 大地高 H = sqrt(x^2 + y^2) / cos(Bn) - N
             H = Math.Sqrt(x * x + y * y) / Math.Cos(Bn) - cg.N(Bn);
