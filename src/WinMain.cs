@@ -1158,8 +1158,8 @@ namespace Geo_Calculator
                 MessageBox.Show("经(纬)度值为空，请输入经(纬)度值！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            double L, B_radian, L_degree;
-            int L0, max_N;
+            double L, B_radian, L_diff;
+            int L0, zone;
             Angle lon, lat;
             try
             {
@@ -1192,54 +1192,54 @@ namespace Geo_Calculator
             if (tab5_six.Checked == true)
             {
                 // For a 6° zone, L = 117° gives zone 20 and central meridian 117°.
-                max_N = (int)(L / 6) + 1;//６度带带号
-                L0 = 6 * max_N - 3;//中央子午线经度
+                zone = (int)(L / 6) + 1;//６度带带号
+                L0 = 6 * zone - 3;//中央子午线经度
             }
             else
             {
                 // For a 3° zone, L = 117° gives (117 + 1.5) / 3 = 39.5, truncated to zone 39, with
                 // central meridian 117°.
-                max_N = (int)((L + 1.5) / 3);//３度带带号
-                L0 = 3 * max_N;//中央子午线经度
+                zone = (int)((L + 1.5) / 3);//３度带带号
+                L0 = 3 * zone;//中央子午线经度
             }
             // 经差 L - L0，转为弧度
-            L_degree = (L - L0) * 60 * 60 / Angle.Trans;
+            L_diff = (L - L0) * 60 * 60 / Angle.Trans;
 
-            double sin_B_radian, cos_B_radian, ratio;//tan(B)：正切值
+            double sin_B_radian, cos_B_radian, t;//tan(B)：正切值
             // sin(B)：正弦值
             sin_B_radian = Math.Sin(B_radian);
             // cos(B)：余弦值
             cos_B_radian = Math.Cos(B_radian);
             // 计算正切值
-            ratio = sin_B_radian / cos_B_radian;
+            t = sin_B_radian / cos_B_radian;
 
             CGCS2000 cg = new CGCS2000();
-            double V, T, M, a2, a4, a6, temp_X;
+            double N, eta, M, a2, a4, a6, X;
 
             // 计算卯酉圈曲率半径
-            V = cg.N(B_radian);
+            N = cg.N(B_radian);
             // 计算曲率系数η
-            T = cg.Q(B_radian);
+            eta = cg.Q(B_radian);
 
             // 计算子午线弧长
             M = cg.Length_M(B_radian);
             // 计算x
-            a2 = (V * sin_B_radian * cos_B_radian * Math.Pow(L_degree , 2)) / 2;
-            // These are the series terms in tan B (ratio) and η (T) up to the sixth power of the
-            // longitude difference.
-            a4 = V * sin_B_radian * cos_B_radian *cos_B_radian * cos_B_radian * Math.Pow(L_degree , 4) * (5 - ratio * ratio + T * T * (9 + 4 * T * T)) / 24;
-            a6 = V * sin_B_radian * Math.Pow (cos_B_radian , 5) * Math.Pow(L_degree , 6) * (61 - 58*ratio*ratio + Math.Pow(ratio ,4))/720;
-            temp_X = M + a2 +a4 + a6;
+            a2 = (N * sin_B_radian * cos_B_radian * Math.Pow(L_diff , 2)) / 2;
+            // These are the series terms in t = tan B and η up to the sixth power of the longitude
+            // difference.
+            a4 = N * sin_B_radian * cos_B_radian *cos_B_radian * cos_B_radian * Math.Pow(L_diff , 4) * (5 - t * t + eta * eta * (9 + 4 * eta * eta)) / 24;
+            a6 = N * sin_B_radian * Math.Pow (cos_B_radian , 5) * Math.Pow(L_diff , 6) * (61 - 58*t*t + Math.Pow(t ,4))/720;
+            X = M + a2 +a4 + a6;
 
             // 计算y（加500公里并冠以带号）
-            a2  = V * cos_B_radian * L_degree;
-            a4  = V * cos_B_radian * cos_B_radian * cos_B_radian * Math.Pow(L_degree , 3) * (1 - ratio * ratio + T * T) / 6;
-            a6  = V * Math.Pow(cos_B_radian, 5) * Math.Pow(L_degree , 5) * (5 - 18 * ratio * ratio + Math.Pow(ratio , 4) + T * T * (14 - 58 * ratio * ratio)) / 120;
+            a2  = N * cos_B_radian * L_diff;
+            a4  = N * cos_B_radian * cos_B_radian * cos_B_radian * Math.Pow(L_diff , 3) * (1 - t * t + eta * eta) / 6;
+            a6  = N * Math.Pow(cos_B_radian, 5) * Math.Pow(L_diff , 5) * (5 - 18 * t * t + Math.Pow(t , 4) + eta * eta * (14 - 58 * t * t)) / 120;
             // The false easting is 500 km plus the zone number in millions. For example, zone 39
             // with a 10 km offset prints 39510000.000.
-            double Y = a2 + a4 + a6 + 500000 + max_N * 1000000;
+            double Y = a2 + a4 + a6 + 500000 + zone * 1000000;
 
-            tab5_x_coordinate.Text = temp_X.ToString("0.000");
+            tab5_x_coordinate.Text = X.ToString("0.000");
             tab5_y_coordinate.Text = Y.ToString("0.000");
         }
 
@@ -1267,22 +1267,21 @@ namespace Geo_Calculator
 
             // 判断输入的y值是否是国家大地平面坐标格式
             // 直接转换成字符串判断位数是否为８位即可
-            double flech = Math.Round(Y);
-            if((flech.ToString("0").Length) != 8)
+            if((Math.Round(Y).ToString("0").Length) != 8)
             {
                 MessageBox.Show("Y坐标值不是国家大地平面坐标格式，请检查并重新输入Y坐标值！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
             // 计算分带号
-            int temp_zone = (int)(Y / 1000000);
-            Y = Y - temp_zone * 1000000 - 500000;
+            int zone = (int)(Y / 1000000);
+            Y = Y - zone * 1000000 - 500000;
 
             // 根据用户选择的分带方式判断分带号是否合法
             if (tab5_three.Checked == true)
             {
                 // The 3° mode accepts only zones 24–45; 6° mode accepts only 13–23.
-                if (temp_zone < 24 || temp_zone > 45)
+                if (zone < 24 || zone > 45)
                 {
                     MessageBox.Show("Y坐标值不是国家大地平面坐标，请检查并重新输入Y坐标值！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -1290,7 +1289,7 @@ namespace Geo_Calculator
             }
             else
             {
-                if (temp_zone < 13 || temp_zone > 23)
+                if (zone < 13 || zone > 23)
                 {
                     MessageBox.Show("Y坐标值不是国家大地平面坐标，请检查并重新输入Y坐标值！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
@@ -1298,9 +1297,9 @@ namespace Geo_Calculator
             }
 
             double B_temp, Bf, sin_Bf, cos_Bf, etaf;
-            double sum, a2, a4, a6;
+            double B, a2, a4, a6;
             double tf, a8;
-            double L, L0_degree;
+            double L, L0_radian;
 
             // 根据子午线弧长计算底点纬度Bf
             B_temp = X / 6367449.14540;
@@ -1319,13 +1318,13 @@ namespace Geo_Calculator
             // 计算曲率系数η
             etaf = cg.Q(Bf);
 
-            // These are the latitude terms in tf and η. The sum is converted from radians
-            // to degrees.
+            // These are the latitude terms in tf and η. B, their sum with Bf, is converted from
+            // radians to degrees.
             a2 = -tf * Y * Y / (2.0 * Mf * Nf);
             a4 = tf * Math.Pow(Y, 4) * (5 + 3 * tf * tf + etaf * etaf - 9 * etaf * etaf * tf * tf) / (24 * Mf * Nf * Nf * Nf);
-            sum = (Bf + a2 + a4) * Angle.Trans_D;
+            B = (Bf + a2 + a4) * Angle.Trans_D;
 
-            // 计算经度差L（根据用户选择的３度带或６度带推测出的分带号temp_zone来推算中央子午线）
+            // 计算经度差L（根据用户选择的３度带或６度带推测出的分带号zone来推算中央子午线）
             a2 = Y / (Nf * cos_Bf);
             a4 = -Math.Pow(Y, 3) * (1 + 2 * tf * tf + etaf * etaf) / (6 * Nf * Nf * Nf * cos_Bf);
             a6 = Math.Pow(Y, 5) * (5 + 28 * tf * tf + 24 * Math.Pow(tf, 4)) / (120 * Nf * Nf * Nf * Nf * Nf * cos_Bf);
@@ -1334,22 +1333,22 @@ namespace Geo_Calculator
             L = (a2 + a4 + a6);
             if (tab5_six.Checked == true)
             {
-                L0_degree = (6.0 * temp_zone - 3) * 60 * 60 / Angle.Trans;//中央子午线弧度值
-                L = (L + L0_degree) * Angle.Trans_D;
+                L0_radian = (6.0 * zone - 3) * 60 * 60 / Angle.Trans;//中央子午线弧度值
+                L = (L + L0_radian) * Angle.Trans_D;
             }
             else
             {
-                L0_degree = (3.0 * temp_zone) * 60 * 60 / Angle.Trans  ;//中央子午线弧度值
-                L = (L + L0_degree) * Angle.Trans_D;
+                L0_radian = (3.0 * zone) * 60 * 60 / Angle.Trans  ;//中央子午线弧度值
+                L = (L + L0_radian) * Angle.Trans_D;
             }
 
             //大地坐标系下的纬度：十进制度->度分秒
       
-            a2 = (int)sum;
-            sum = (sum - a2) * 60;
-            a4 = (int)sum;
-            sum = (sum - a4) * 60;
-            a6 = sum;
+            a2 = (int)B;
+            B = (B - a2) * 60;
+            a4 = (int)B;
+            B = (B - a4) * 60;
+            a6 = B;
 
             //大地坐标系下的经度：十进制度->度分秒
             a8 = (int)L;
