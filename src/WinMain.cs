@@ -284,27 +284,27 @@ namespace Geo_Calculator
         {
             // 计算起始边与终止边的坐标方位角（0~360度）
             double t = Math.Atan2(coordinate[1, 1] - coordinate[0, 1], coordinate[1, 0] - coordinate[0, 0]);
-            Angle temp_a;
+            Angle azimuth_start;
             if (t < 0)
             {
-                temp_a = new Angle(t + 2 * Math.PI);
+                azimuth_start = new Angle(t + 2 * Math.PI);
             }
             else
             {
-                temp_a = new Angle(t);
+                azimuth_start = new Angle(t);
             }
             // This is the closing side from C to D, folded into [0, 2π) the same way.
             t = Math.Atan2(coordinate[3, 1] - coordinate[2, 1], coordinate[3, 0] - coordinate[2, 0]);
-            Angle temp_b;
+            Angle azimuth_end;
             if (t < 0)
             {
-                temp_b = new Angle(t + 2 * Math.PI);
+                azimuth_end = new Angle(t + 2 * Math.PI);
             }
             else
             {
-                temp_b = new Angle(t);
+                azimuth_end = new Angle(t);
             }
-            Angle sum = temp_a;//起始方位角
+            Angle sum = azimuth_start;//起始方位角
             Angle pi = new Angle(180, 0, 0);
             for (int i = 0; i < beta.Count; ++i)
             {
@@ -322,7 +322,7 @@ namespace Geo_Calculator
             }
 
             // 将所有角度转为以秒为单位（减少误差），进行角度闭合差计算
-            double angle_diff = ((sum.get_degree() - temp_b.get_degree()) * 60 + sum.get_minute() - temp_b.get_minute()) * 60 + sum.get_second() - temp_b.get_second();
+            double angle_diff = ((sum.get_degree() - azimuth_end.get_degree()) * 60 + sum.get_minute() - azimuth_end.get_minute()) * 60 + sum.get_second() - azimuth_end.get_second();
 
             // 判断角度闭合差是否符合规范(已超过容许闭合差范围，返回错误信息)
             // 图根导线 1/500地形图 角度容许闭合差为 ±40√n ，n为测站数
@@ -331,7 +331,7 @@ namespace Geo_Calculator
                 return -1;
             }
             // 以"秒"为单位计算角度改正数，计算改正后的观测角与各边方位角
-            sum = temp_a;
+            sum = azimuth_start;
             double[] correct_angle_seconds = new double[beta.Count];
             List<Angle> beta_correct = new List<Angle>();
             List<Angle> angle = new List<Angle>();
@@ -358,9 +358,9 @@ namespace Geo_Calculator
                 angle.Add(sum);
             }
             // 调整最后一个改正数，使推算的终止边方位角秒值与已知值一致
-            if (sum.get_second().ToString("0.0") != temp_b.get_second().ToString("0.0"))
+            if (sum.get_second().ToString("0.0") != azimuth_end.get_second().ToString("0.0"))
             {
-                correct_angle_seconds[beta.Count - 1] += temp_b.get_second() - sum.get_second();
+                correct_angle_seconds[beta.Count - 1] += azimuth_end.get_second() - sum.get_second();
                 beta_correct[beta.Count - 1] = beta[beta.Count - 1] + new Angle(0, 0, correct_angle_seconds[beta.Count - 1]);
             }
 
@@ -453,7 +453,7 @@ namespace Geo_Calculator
             output_window.richtext.AppendText("A" + "\n");
             // The start-side azimuth is printed on its own row between A and B, matching the
             // table's azimuth column.
-            output_window.richtext.AppendText("\t\t\t\t" + temp_a.get_angle() + "\n");//输出起始边方位角
+            output_window.richtext.AppendText("\t\t\t\t" + azimuth_start.get_angle() + "\n");//输出起始边方位角
             string out_string = "";
             out_string += "B";
             out_string += "\t";
@@ -515,7 +515,7 @@ namespace Geo_Calculator
                     out_string += "\n";
                     // 输出终止边的方位角
 
-                    out_string += "\t\t\t\t" + temp_b.get_angle() + "\n";
+                    out_string += "\t\t\t\t" + azimuth_end.get_angle() + "\n";
                     out_string += "D";
                     output_window.richtext.AppendText(out_string + "\n");
                 }
@@ -1447,16 +1447,16 @@ namespace Geo_Calculator
                 return;
             }
 
-            double A1_sin, A1_cos, B1_sin, B1_cos, N, W;
+            double A1_sin, A1_cos, B1_sin, B1_cos, final_x, final_y;
             A1_sin = Math.Sin(a1.to_radian());
             A1_cos = Math.Cos(a1.to_radian());
             B1_sin = Math.Sin(b1.to_radian());
             B1_cos = Math.Cos(b1.to_radian());
 
-            // N: P点X坐标
-            N = (coordinate[0, 0] * A1_sin * B1_cos + coordinate[1, 0] * A1_cos * B1_sin - (coordinate[0, 1] - coordinate[1, 1]) * A1_sin * B1_sin) / (A1_sin * B1_cos + A1_cos * B1_sin);
-            // W: P点Y坐标
-            W = (coordinate[0, 1] * A1_sin * B1_cos + coordinate[1, 1] * A1_cos * B1_sin - (coordinate[1, 0] - coordinate[0, 0]) * A1_sin * B1_sin) / (A1_sin * B1_cos + A1_cos * B1_sin);
+            // final_x: P点X坐标
+            final_x = (coordinate[0, 0] * A1_sin * B1_cos + coordinate[1, 0] * A1_cos * B1_sin - (coordinate[0, 1] - coordinate[1, 1]) * A1_sin * B1_sin) / (A1_sin * B1_cos + A1_cos * B1_sin);
+            // final_y: P点Y坐标
+            final_y = (coordinate[0, 1] * A1_sin * B1_cos + coordinate[1, 1] * A1_cos * B1_sin - (coordinate[1, 0] - coordinate[0, 0]) * A1_sin * B1_sin) / (A1_sin * B1_cos + A1_cos * B1_sin);
 
             // 输出到屏幕
             WinOutput output_window = new WinOutput();
@@ -1464,7 +1464,7 @@ namespace Geo_Calculator
             output_window.richtext.AppendText("B点坐标：" + coordinate[1, 0].ToString("0.000") + "," + coordinate[1, 1].ToString("0.000") + "\n");
             output_window.richtext.AppendText("A点测角：" +a1.get_angle() + "\n");
             output_window.richtext.AppendText("B点测角：" + b1.get_angle() + "\n");
-            output_window.richtext.AppendText("\nP点坐标：" + N.ToString("0.000") + "," + W.ToString("0.000"));
+            output_window.richtext.AppendText("\nP点坐标：" + final_x.ToString("0.000") + "," + final_y.ToString("0.000"));
             output_window.ShowDialog();
         }
         // 后方交会定点计算
@@ -1516,12 +1516,11 @@ namespace Geo_Calculator
             double d = ((coordinate[1, 1] - coordinate[2, 1]) + ((coordinate[1, 0] - coordinate[2, 0])) * cot_B);
             // k is the ratio used to find P's offset from B.
             double k = (a - c) / (b - d);
-            double y = (-a + k * b) / (1 + k * k);
-            double x = -y * k;
-            // The offsets are added to B. The value named y goes to the first coordinate and x to
-            // the second.
-            double final_x = coordinate[1, 0] + y;
-            double final_y = coordinate[1, 1] + x;
+            double x = (-a + k * b) / (1 + k * k);
+            double y = -x * k;
+            // The offsets x and y are added to B.
+            double final_x = coordinate[1, 0] + x;
+            double final_y = coordinate[1, 1] + y;
 
             // 输出到屏幕
             WinOutput output_window = new WinOutput();
